@@ -1,3 +1,6 @@
+using System.Globalization;
+using System.Reflection;
+using System.Resources;
 using MultiLang;
 using WinToolkit.Prompts;
 using Xunit;
@@ -38,6 +41,34 @@ namespace WinToolkit.Tests
                 frm.txtCL.Text = text;
                 frm.Show();
                 Assert.Equal(counts, frm.lblTC.Text);
+            }
+        }
+
+        // A table whose changelog text (_2) is missing, so the box starts as the single default
+        // line, and which translates the changelog's second line (_22).
+        class LineTable : ResourceManager
+        {
+            public override string GetString(string name, CultureInfo culture) => name == "_22" ? "*translated" : null;
+        }
+
+        [Fact]
+        public void EachChangelogLineTakesItsOwnEntryWhenTheTableLacksTheWholeText()
+        {
+            var table = typeof(WinToolkit.MultiLang).GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static);
+            table.SetValue(null, new LineTable());
+            try
+            {
+                using (var frm = new frmAbout())
+                {
+                    var lines = frm.txtCL.Lines;
+                    Assert.Equal(132, lines.Length);
+                    Assert.Equal("*1.7.0.15: FIX: Minor code fixes", lines[0]);
+                    Assert.Equal("*translated", lines[1]);
+                }
+            }
+            finally
+            {
+                table.SetValue(null, null);
             }
         }
 
