@@ -45,18 +45,18 @@ namespace WinToolkit
                 case "Change Users Folders Location":
                     // Folder cases return here and never show the file dialog. A cancelled or
                     // empty pick leaves the text box unchanged.
-                    var fb = cMain.FolderBrowserVista(GBText, false, true, "");
-                    if (string.IsNullOrEmpty(fb))
+                    var usersFolder = cMain.FolderBrowserVista(GBText, false, true, "");
+                    if (string.IsNullOrEmpty(usersFolder))
                     {
                         return;
                     }
-                    TBox.Text = fb;
+                    TBox.Text = usersFolder;
                     return;
                 case "Change Public Folder Location":
-                    var fbbb = cMain.FolderBrowserVista(GBText, false, true, "");
-                    if (string.IsNullOrEmpty(fbbb))
+                    var publicFolder = cMain.FolderBrowserVista(GBText, false, true, "");
+                    if (string.IsNullOrEmpty(publicFolder))
                         return;
-                    TBox.Text = fbbb;
+                    TBox.Text = publicFolder;
                     return;
             }
             // Cancelling keeps the previous text box value.
