@@ -2732,7 +2732,7 @@ namespace WinToolkit {
         /// </summary>
         internal static string _3087 {
             get {
-                // Last key in this class. New keys can be added anywhere, since position has no
+                // Last key in this file. New keys can be added anywhere, since position has no
                 // effect; only the exact key string matters.
                 return ResourceManager.GetString("_3087", resourceCulture);
             }
